@@ -21,9 +21,9 @@ namespace org.melrolix.svn.core.@internal.io.fs
 		private FSLog fsLog;
 		
 		[HideFromJava]
-		bool Comparator.equals(object A_1)
+		bool Comparator.equals(object obj)
 		{
-			return global::java.lang.Object.instancehelper_equals((object)this, A_1);
+			return global::java.lang.Object.instancehelper_equals(this, obj);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
@@ -31,50 +31,50 @@ namespace org.melrolix.svn.core.@internal.io.fs
 		{
 			// These chaining methods hand this comparator to the interface's shared
 			// implementations, where it stays the primary key.
-			return global::java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, comparator);
+			return global::java.util.Comparator.__DefaultMethods.thenComparing(this, comparator);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Comparator reversed()
 		{
-			return global::java.util.Comparator.__n0fc25931f46fc65a052dbe47(this);
+			return global::java.util.Comparator.__DefaultMethods.reversed(this);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Comparator thenComparing(Function function, Comparator comparator)
 		{
-			return global::java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, function, comparator);
+			return global::java.util.Comparator.__DefaultMethods.thenComparing(this, function, comparator);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Comparator thenComparing(Function function)
 		{
-			return global::java.util.Comparator.__n992a14a2cb15bee3f22bad92(this, function);
+			return global::java.util.Comparator.__DefaultMethods.thenComparing(this, function);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Comparator thenComparingInt(ToIntFunction function)
 		{
-			return global::java.util.Comparator.__nb04b953c84fde04b7646fdaf(this, function);
+			return global::java.util.Comparator.__DefaultMethods.thenComparingInt(this, function);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Comparator thenComparingLong(ToLongFunction function)
 		{
-			return global::java.util.Comparator.__na9863834c1fecd6e3862a9ac(this, function);
+			return global::java.util.Comparator.__DefaultMethods.thenComparingLong(this, function);
 		}
 		
 		[HideFromJava(HideFromJavaFlags.Reflection | HideFromJavaFlags.StackWalk | HideFromJavaFlags.StackTrace)]
 		public virtual Comparator thenComparingDouble(ToDoubleFunction function)
 		{
-			return global::java.util.Comparator.__nf585929e0bbd59de4c59f838(this, function);
+			return global::java.util.Comparator.__DefaultMethods.thenComparingDouble(this, function);
 		}
 		
 		[LineNumberTable(534)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal __CompareRangeListPathsByStartRev(FSLog fSLog)
+		internal __CompareRangeListPathsByStartRev(FSLog fsLog)
 		{
-			this.fsLog = fSLog;
+			this.fsLog = fsLog;
 		}
 		
 		[LineNumberTable(new byte[] { 161, 165, 103, 103, 108, 108, 101, 101, 112, 130, 112, 130, 112, 130, 112, 130 })]
