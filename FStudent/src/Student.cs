@@ -68,10 +68,9 @@ namespace FStudent
 
     public string PrintInfoStudent()
     {
-      int id = this.id;
       // Parts are joined with no separator and null name or surname become empty, so id 7, "Ann",
       // "Lee" gives "7AnnLee".
-      return id.ToString() + this.name + this.surname;
+      return this.id.ToString() + this.name + this.surname;
     }
   }
 }

@@ -1,7 +1,5 @@
 using ikvm.@internal;
 using java.lang;
-using java.util;
-using java.util.function;
 
 [global::IKVM.Attributes.SourceFile(null)]
 public class Client : Object
@@ -19,10 +17,9 @@ public class Client : Object
     {
         // Only name and surname are set, so the proxied student reports a null gender and age 0.
         Student student = new Student("Harry", "Potter");
-        ClassLoader classLoader = ClassLiteral<IPerson>.Value.getClassLoader(getCallerId());
         // Every call on proxy goes through PersonHandler.invoke, which prints a line naming the
         // method before forwarding to student. So each value below follows that line.
-        IPerson proxy = (IPerson)global::java.lang.reflect.Proxy.newProxyInstance(classLoader, new Class[] { ClassLiteral<IPerson>.Value }, new PersonHandler(student), getCallerId());
+        IPerson proxy = (IPerson)global::java.lang.reflect.Proxy.newProxyInstance(ClassLiteral<IPerson>.Value.getClassLoader(getCallerId()), new Class[] { ClassLiteral<IPerson>.Value }, new PersonHandler(student), getCallerId());
         global::java.lang.System.@out.println(proxy.getName());
         global::java.lang.System.@out.println(proxy.getSurname());
     }

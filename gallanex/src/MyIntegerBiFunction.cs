@@ -13,7 +13,7 @@ public class MyIntegerBiFunction : Object, BiFunction
     {
         // The sum is computed as int, so in the default unchecked context it wraps: 2147483647 + 1
         // gives -2147483648. A null argument throws at intValue().
-        return global::java.lang.Integer.valueOf((int)(i1.intValue() + i2.intValue()));
+        return global::java.lang.Integer.valueOf(i1.intValue() + i2.intValue());
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

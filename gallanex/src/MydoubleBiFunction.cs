@@ -11,7 +11,7 @@ public class MydoubleBiFunction : Object, ToDoubleBiFunction
         // The addition is done in int before the conversion, so in the default unchecked context
         // it wraps first: 2147483647 + 1 yields -2147483648.0, not 2147483648.0. 3 and 4 yield
         // 7.0.
-        return (double)(i1.intValue() + i2.intValue());
+        return i1.intValue() + i2.intValue();
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
