@@ -14,7 +14,7 @@ public class MyPersonPredicate : global::java.lang.Object
     {
         // True only when gender, trimmed and in any case, is "male" and age is 18 or more: " Male
         // " at 18 passes, 17 or "female" fails.
-        return !global::java.lang.String.instancehelper_equalsIgnoreCase(global::java.lang.String.instancehelper_trim(p.getGender()), "MALE") || p.getAge() < 18 ? false : true;
+        return global::java.lang.String.instancehelper_equalsIgnoreCase(global::java.lang.String.instancehelper_trim(p.getGender()), "MALE") && p.getAge() >= 18;
     }
 }
 }
