@@ -13,7 +13,7 @@ public class Client : Object
     private static CallerID callerId;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public static void main(string[] strarr)
+    public static void main(string[] args)
     {
         // Only name and surname are set, so the proxied student reports a null gender and age 0.
         Student student = new Student("Harry", "Potter");

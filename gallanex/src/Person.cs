@@ -36,19 +36,19 @@ public class Person : Object
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public Person(string str1, string str2)
+    public Person(string name, string surname)
     {
-        name = str1;
-        surname = str2;
+        this.name = name;
+        this.surname = surname;
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public Person(string str1, string str2, string str3, int i)
+    public Person(string name, string surname, string gender, int age)
     {
-        name = str1;
-        surname = str2;
-        gender = str3;
-        age = i;
+        this.name = name;
+        this.surname = surname;
+        this.gender = gender;
+        this.age = age;
     }
 
     public virtual string getName()

@@ -11,9 +11,9 @@ public class PersonHandler : Object, InvocationHandler
     private IPerson p;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public PersonHandler(IPerson ip)
+    public PersonHandler(IPerson person)
     {
-        p = ip;
+        p = person;
     }
 
     [global::System.Runtime.CompilerServices.SpecialName]
@@ -21,14 +21,14 @@ public class PersonHandler : Object, InvocationHandler
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.lang.Throwable" })]
-    public virtual object invoke(object obj, Method m, object[] objarr)
+    public virtual object invoke(object proxy, Method method, object[] args)
     {
         // The log line is printed before the call, so it appears even when the target throws.
-        global::java.lang.System.@out.println(new StringBuilder().append("Person Handler: Invoking ").append(m.getName()).toString());
-        // The call runs on the wrapped target, never on the proxy passed as obj. Proxy also routes
+        global::java.lang.System.@out.println(new StringBuilder().append("Person Handler: Invoking ").append(method.getName()).toString());
+        // The call runs on the wrapped target, never on proxy. Proxy also routes
         // equals, hashCode and toString here, so those reach the target too. A no-argument method
-        // arrives with objarr null.
-        return m.invoke(p, objarr, getCallerId());
+        // arrives with args null.
+        return method.invoke(p, args, getCallerId());
     }
 
     internal static global::ikvm.@internal.CallerID getCallerId()

@@ -8,10 +8,10 @@ public class PersonProxy : global::java.lang.Object, IPerson
     private IPerson p;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public PersonProxy(IPerson ip)
+    public PersonProxy(IPerson person)
     {
         // Stored as given; a null here makes every getter throw after printing its log line.
-        p = ip;
+        p = person;
     }
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

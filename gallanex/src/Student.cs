@@ -13,10 +13,10 @@ public class Student : global::java.lang.Object, IPerson
     private int age;
 
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public Student(string str1, string str2)
+    public Student(string name, string surname)
     {
-        name = str1;
-        surname = str2;
+        this.name = name;
+        this.surname = surname;
     }
 
     public virtual string getName()
